@@ -1,0 +1,27 @@
+using System;
+
+namespace LightVK;
+
+/// <summary>
+/// Both names stay for interop parity; the zero-valued one matches no bit when tested with
+/// HasFlag-style masks.
+/// </summary>
+[Flags]
+public enum VkHostImageCopyFlags : int
+{
+    VK_HOST_IMAGE_COPY_MEMCPY_BIT = 1,
+    VK_HOST_IMAGE_COPY_MEMCPY = 0,
+}
+
+/// <summary>
+/// Layout must match the native struct exactly, because it is read by pointer.
+/// </summary>
+public struct VkHostImageLayoutTransitionInfo
+{
+    public VkStructureType sType;
+    public unsafe void* pNext;
+    public VkImage image;
+    public VkImageLayout oldLayout;
+    public VkImageLayout newLayout;
+    public VkImageSubresourceRange subresourceRange;
+}

@@ -1,0 +1,67 @@
+#pragma warning disable
+
+
+namespace MessagePack.Formatters
+{
+    /// <summary>
+    /// Preserve keeps this closed generic shape in ahead-of-time builds; the members are stubs, so
+    /// any five-element tuple serialized through it fails at run time.
+    /// </summary>
+    [MessagePack.Internal.Preserve]
+    public sealed class ValueTupleFormatter<T1, T2, T3, T4, T5> : global::MessagePack.Formatters.IMessagePackFormatter<global::System.ValueTuple<T1, T2, T3, T4, T5>>
+    {
+        /// <summary>
+        /// NoInlining keeps this body as a separate method, so the throw surfaces from the
+        /// formatter itself and a caller's frame never absorbs it.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::System.ValueTuple<T1, T2, T3, T4, T5> value, global::MessagePack.MessagePackSerializerOptions options) { throw new global::System.NotSupportedException("Linked away"); }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public global::System.ValueTuple<T1, T2, T3, T4, T5> Deserialize(ref global::MessagePack.MessagePackReader reader, global::MessagePack.MessagePackSerializerOptions options) { throw new global::System.NotSupportedException("Linked away"); }
+    }
+
+    /// <summary>
+    /// Same stub pattern for six elements: both members always throw NotSupportedException.
+    /// </summary>
+    [MessagePack.Internal.Preserve]
+    public sealed class ValueTupleFormatter<T1, T2, T3, T4, T5, T6> : global::MessagePack.Formatters.IMessagePackFormatter<global::System.ValueTuple<T1, T2, T3, T4, T5, T6>>
+    {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::System.ValueTuple<T1, T2, T3, T4, T5, T6> value, global::MessagePack.MessagePackSerializerOptions options) { throw new global::System.NotSupportedException("Linked away"); }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public global::System.ValueTuple<T1, T2, T3, T4, T5, T6> Deserialize(ref global::MessagePack.MessagePackReader reader, global::MessagePack.MessagePackSerializerOptions options) { throw new global::System.NotSupportedException("Linked away"); }
+    }
+
+    /// <summary>
+    /// Same stub pattern for seven elements: both members always throw NotSupportedException.
+    /// </summary>
+    [MessagePack.Internal.Preserve]
+    public sealed class ValueTupleFormatter<T1, T2, T3, T4, T5, T6, T7> : global::MessagePack.Formatters.IMessagePackFormatter<global::System.ValueTuple<T1, T2, T3, T4, T5, T6, T7>>
+    {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::System.ValueTuple<T1, T2, T3, T4, T5, T6, T7> value, global::MessagePack.MessagePackSerializerOptions options) { throw new global::System.NotSupportedException("Linked away"); }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public global::System.ValueTuple<T1, T2, T3, T4, T5, T6, T7> Deserialize(ref global::MessagePack.MessagePackReader reader, global::MessagePack.MessagePackSerializerOptions options) { throw new global::System.NotSupportedException("Linked away"); }
+    }
+
+    /// <summary>
+    /// TRest carries elements past the seventh, matching the struct constraint System.ValueTuple
+    /// itself places on its eighth type parameter; without it this type could not be named as the
+    /// tuple's formatter.
+    /// </summary>
+    [MessagePack.Internal.Preserve]
+    public sealed class ValueTupleFormatter<T1, T2, T3, T4, T5, T6, T7, TRest> : global::MessagePack.Formatters.IMessagePackFormatter<global::System.ValueTuple<T1, T2, T3, T4, T5, T6, T7, TRest>>
+        where TRest : struct
+    {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::System.ValueTuple<T1, T2, T3, T4, T5, T6, T7, TRest> value, global::MessagePack.MessagePackSerializerOptions options) { throw new global::System.NotSupportedException("Linked away"); }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public global::System.ValueTuple<T1, T2, T3, T4, T5, T6, T7, TRest> Deserialize(ref global::MessagePack.MessagePackReader reader, global::MessagePack.MessagePackSerializerOptions options) { throw new global::System.NotSupportedException("Linked away"); }
+    }
+}
+
+
+
+
+
+#pragma warning restore

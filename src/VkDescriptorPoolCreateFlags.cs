@@ -1,0 +1,17 @@
+using System;
+
+namespace LightVK;
+
+/// <summary>
+/// Single-bit flags that can be combined with OR; None asks for no options.
+/// </summary>
+[Flags]
+public enum VkDescriptorPoolCreateFlags
+{
+    None = 0x00000000,
+    VK_DESCRIPTOR_POOL_CREATE_FREE_DESCRIPTOR_SET_BIT = 0x00000001,
+    VK_DESCRIPTOR_POOL_CREATE_UPDATE_AFTER_BIND_BIT = 0x00000002,
+    VK_DESCRIPTOR_POOL_CREATE_HOST_ONLY_BIT_EXT = 0x00000004,
+    VK_DESCRIPTOR_POOL_CREATE_ALLOW_OVERALLOCATION_SETS_BIT_NV = 0x00000008,
+    VK_DESCRIPTOR_POOL_CREATE_ALLOW_OVERALLOCATION_POOLS_BIT_NV = 0x00000010,
+}
