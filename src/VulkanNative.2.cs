@@ -1,5 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
+using System.Reflection;
+using LightVK.FFISupport;
 
 namespace LightVK
 {
@@ -20,6 +22,26 @@ namespace LightVK
             // without an instance can be fetched at this point. Functions that need an instance or
             // device must be looked up again once a real VkInstance exists.
             LoadFunctionPointers(default(VkInstance));
+        }
+
+        /// <summary>
+        /// Fills every field named "command_ptr" with the entry point that vkGetInstanceProcAddr
+        /// gives for "command" on this instance. A name that resolves to zero keeps its field.
+        /// Call it again with the instance you created to reach the instance and device calls.
+        /// </summary>
+        public static unsafe void LoadFunctionPointers(VkInstance instance)
+        {
+            vkGetInstanceProcAddr_ptr = Marshal.GetDelegateForFunctionPointer<vkGetInstanceProcAddrDelegate>(NativeLib.LoadFunction("vkGetInstanceProcAddr"));
+            foreach (FieldInfo field in typeof(VulkanNative).GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+            {
+                if (!field.Name.EndsWith("_ptr"))
+                    continue;
+                IntPtr name = Marshal.StringToHGlobalAnsi(field.Name[..^"_ptr".Length]);
+                IntPtr address = vkGetInstanceProcAddr(instance, (byte*)name);
+                Marshal.FreeHGlobal(name);
+                if (address != IntPtr.Zero)
+                    field.SetValue(null, Marshal.GetDelegateForFunctionPointer(address, field.FieldType));
+            }
         }
 
         /// <summary>

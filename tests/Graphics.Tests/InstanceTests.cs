@@ -1,0 +1,22 @@
+public unsafe class InstanceTests
+{
+    [Fact]
+    public void CreatesAnInstanceThatFindsThePhysicalDevices()
+    {
+        VkInstance instance = Vulkan.LoadedInstance("VK_KHR_surface");
+
+        uint count = 0;
+        Assert.Equal(VkResult.VK_SUCCESS, VulkanNative.vkEnumeratePhysicalDevices(instance, &count, null));
+        Assert.True(count >= 1);
+
+        VulkanNative.vkDestroyInstance(instance, null);
+    }
+
+    [Fact]
+    public void RefusesAnInstanceWithAnUnknownExtension()
+    {
+        VkResult result = Vulkan.CreateInstance(out _, "VK_XYZ_no_such_extension");
+
+        Assert.Equal(VkResult.VK_ERROR_EXTENSION_NOT_PRESENT, result);
+    }
+}
