@@ -56,4 +56,118 @@ static unsafe class Vulkan
         VulkanNative.vkEnumeratePhysicalDevices(instance, &count, &device);
         return device;
     }
+
+    public static uint GraphicsQueueFamily(VkPhysicalDevice device)
+    {
+        uint count = 0;
+        VulkanNative.vkGetPhysicalDeviceQueueFamilyProperties(device, &count, null);
+        var families = new VkQueueFamilyProperties[count];
+        fixed (VkQueueFamilyProperties* pFamilies = families)
+            VulkanNative.vkGetPhysicalDeviceQueueFamilyProperties(device, &count, pFamilies);
+        return (uint)Array.FindIndex(families, f => (f.queueFlags & VkQueueFlags.VK_QUEUE_GRAPHICS_BIT) != 0);
+    }
+
+    public static VkDevice CreateDevice(VkPhysicalDevice physicalDevice, uint queueFamily, params string[] extensions)
+    {
+        IntPtr[] names = extensions.Select(Marshal.StringToHGlobalAnsi).ToArray();
+        try
+        {
+            fixed (IntPtr* pNames = names)
+            {
+                float priority = 1;
+                var queueInfo = new VkDeviceQueueCreateInfo
+                {
+                    sType = VkStructureType.VK_STRUCTURE_TYPE_DEVICE_QUEUE_CREATE_INFO,
+                    queueFamilyIndex = queueFamily,
+                    queueCount = 1,
+                    pQueuePriorities = &priority,
+                };
+                var info = new VkDeviceCreateInfo
+                {
+                    sType = VkStructureType.VK_STRUCTURE_TYPE_DEVICE_CREATE_INFO,
+                    queueCreateInfoCount = 1,
+                    pQueueCreateInfos = &queueInfo,
+                    enabledExtensionCount = (uint)names.Length,
+                    ppEnabledExtensionNames = (byte**)pNames,
+                };
+                VkDevice device;
+                Assert.Equal(VkResult.VK_SUCCESS, VulkanNative.vkCreateDevice(physicalDevice, &info, null, &device));
+                return device;
+            }
+        }
+        finally
+        {
+            foreach (IntPtr name in names)
+                Marshal.FreeHGlobal(name);
+        }
+    }
+
+    /// <summary>
+    /// The first memory type that typeBits allows and that has all the wanted properties, or -1.
+    /// </summary>
+    public static int MemoryType(VkPhysicalDevice device, uint typeBits, VkMemoryPropertyFlags wanted)
+    {
+        VkPhysicalDeviceMemoryProperties properties;
+        VulkanNative.vkGetPhysicalDeviceMemoryProperties(device, &properties);
+        VkMemoryType* types = &properties.memoryTypes_0;
+        for (int i = 0; i < properties.memoryTypeCount; i++)
+            if ((typeBits & (1u << i)) != 0 && (types[i].propertyFlags & wanted) == wanted)
+                return i;
+        return -1;
+    }
+
+    public static VkDeviceMemory Allocate(VkDevice device, VkPhysicalDevice physicalDevice, VkMemoryRequirements requirements, VkMemoryPropertyFlags wanted)
+    {
+        var info = new VkMemoryAllocateInfo
+        {
+            sType = VkStructureType.VK_STRUCTURE_TYPE_MEMORY_ALLOCATE_INFO,
+            allocationSize = requirements.size,
+            memoryTypeIndex = (uint)MemoryType(physicalDevice, requirements.memoryTypeBits, wanted),
+        };
+        VkDeviceMemory memory;
+        Assert.Equal(VkResult.VK_SUCCESS, VulkanNative.vkAllocateMemory(device, &info, null, &memory));
+        return memory;
+    }
+
+    public static VkImage CreateImage(VkDevice device, uint width, uint height, VkImageTiling tiling, VkImageUsageFlags usage)
+    {
+        var info = new VkImageCreateInfo
+        {
+            sType = VkStructureType.VK_STRUCTURE_TYPE_IMAGE_CREATE_INFO,
+            imageType = VkImageType.VK_IMAGE_TYPE_2D,
+            format = VkFormat.VK_FORMAT_R8G8B8A8_UNORM,
+            extent = new VkExtent3D { width = width, height = height, depth = 1 },
+            mipLevels = 1,
+            arrayLayers = 1,
+            samples = VkSampleCountFlags.VK_SAMPLE_COUNT_1_BIT,
+            tiling = tiling,
+            usage = usage,
+            initialLayout = VkImageLayout.VK_IMAGE_LAYOUT_UNDEFINED,
+        };
+        VkImage image;
+        Assert.Equal(VkResult.VK_SUCCESS, VulkanNative.vkCreateImage(device, &info, null, &image));
+        return image;
+    }
+
+    public static VkImageView CreateView(VkDevice device, VkImage image)
+    {
+        var info = new VkImageViewCreateInfo
+        {
+            sType = VkStructureType.VK_STRUCTURE_TYPE_IMAGE_VIEW_CREATE_INFO,
+            image = image,
+            viewType = VkImageViewType.VK_IMAGE_VIEW_TYPE_2D,
+            format = VkFormat.VK_FORMAT_R8G8B8A8_UNORM,
+            subresourceRange = ColorRange,
+        };
+        VkImageView view;
+        Assert.Equal(VkResult.VK_SUCCESS, VulkanNative.vkCreateImageView(device, &info, null, &view));
+        return view;
+    }
+
+    public static readonly VkImageSubresourceRange ColorRange = new VkImageSubresourceRange
+    {
+        aspectMask = VkImageAspectFlags.VK_IMAGE_ASPECT_COLOR_BIT,
+        levelCount = 1,
+        layerCount = 1,
+    };
 }
