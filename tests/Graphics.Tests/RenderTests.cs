@@ -33,26 +33,8 @@ public unsafe class RenderTests : IDisposable
         vkGetDeviceQueue(device, family, 0, &q);
         queue = q;
 
-        var poolInfo = new VkCommandPoolCreateInfo
-        {
-            sType = VkStructureType.VK_STRUCTURE_TYPE_COMMAND_POOL_CREATE_INFO,
-            flags = VkCommandPoolCreateFlags.VK_COMMAND_POOL_CREATE_RESET_COMMAND_BUFFER_BIT,
-            queueFamilyIndex = family,
-        };
-        VkCommandPool p;
-        Assert.Equal(VkResult.VK_SUCCESS, vkCreateCommandPool(device, &poolInfo, null, &p));
-        pool = p;
+        commands = Vulkan.CreateCommandBuffer(device, family, out pool);
         destroys.Add(() => vkDestroyCommandPool(device, pool, null));
-        var allocateInfo = new VkCommandBufferAllocateInfo
-        {
-            sType = VkStructureType.VK_STRUCTURE_TYPE_COMMAND_BUFFER_ALLOCATE_INFO,
-            commandPool = pool,
-            level = VkCommandBufferLevel.VK_COMMAND_BUFFER_LEVEL_PRIMARY,
-            commandBufferCount = 1,
-        };
-        VkCommandBuffer c;
-        Assert.Equal(VkResult.VK_SUCCESS, vkAllocateCommandBuffers(device, &allocateInfo, &c));
-        commands = c;
         destroys.Add(() => { VkCommandBuffer b = commands; vkFreeCommandBuffers(device, pool, 1, &b); });
 
         var fenceInfo = new VkFenceCreateInfo { sType = VkStructureType.VK_STRUCTURE_TYPE_FENCE_CREATE_INFO };
@@ -209,7 +191,7 @@ public unsafe class RenderTests : IDisposable
             {
                 aspectMask = VkImageAspectFlags.VK_IMAGE_ASPECT_COLOR_BIT,
                 colorAttachment = 0,
-                clearValue = Colour(1, 1, 1, 1),
+                clearValue = Vulkan.Colour(1, 1, 1, 1),
             };
             var rect = new VkClearRect { rect = new VkRect2D { extent = new VkExtent2D { width = 16, height = 16 } }, layerCount = 1 };
             vkCmdClearAttachments(cmd, 1, &clear, 1, &rect);
@@ -227,16 +209,6 @@ public unsafe class RenderTests : IDisposable
         Assert.Equal(White, Pixel(full, 15, 15));
         Assert.Equal(Blue, Pixel(full, 16, 0));
         Assert.Equal(Green, Pixel(full, 32, 32));
-    }
-
-    static VkClearValue Colour(float r, float g, float b, float a)
-    {
-        var value = new VkClearValue();
-        value.color.float32[0] = r;
-        value.color.float32[1] = g;
-        value.color.float32[2] = b;
-        value.color.float32[3] = a;
-        return value;
     }
 
     VkDeviceMemory Bind(VkImage image, VkMemoryPropertyFlags wanted)
@@ -288,61 +260,10 @@ public unsafe class RenderTests : IDisposable
 
     VkRenderPass CreateRenderPass(uint subpassCount)
     {
-        var attachment = new VkAttachmentDescription
-        {
-            format = VkFormat.VK_FORMAT_R8G8B8A8_UNORM,
-            samples = VkSampleCountFlags.VK_SAMPLE_COUNT_1_BIT,
-            loadOp = VkAttachmentLoadOp.VK_ATTACHMENT_LOAD_OP_CLEAR,
-            storeOp = VkAttachmentStoreOp.VK_ATTACHMENT_STORE_OP_STORE,
-            stencilLoadOp = VkAttachmentLoadOp.VK_ATTACHMENT_LOAD_OP_DONT_CARE,
-            stencilStoreOp = VkAttachmentStoreOp.VK_ATTACHMENT_STORE_OP_DONT_CARE,
-            initialLayout = VkImageLayout.VK_IMAGE_LAYOUT_UNDEFINED,
-            finalLayout = VkImageLayout.VK_IMAGE_LAYOUT_TRANSFER_SRC_OPTIMAL,
-        };
-        var reference = new VkAttachmentReference { attachment = 0, layout = VkImageLayout.VK_IMAGE_LAYOUT_COLOR_ATTACHMENT_OPTIMAL };
-        var subpass = new VkSubpassDescription
-        {
-            pipelineBindPoint = VkPipelineBindPoint.VK_PIPELINE_BIND_POINT_GRAPHICS,
-            colorAttachmentCount = 1,
-            pColorAttachments = &reference,
-        };
-        VkSubpassDescription* subpasses = stackalloc[] { subpass, subpass };
-        var dependency = new VkSubpassDependency
-        {
-            srcSubpass = 0,
-            dstSubpass = 1,
-            srcStageMask = VkPipelineStageFlags.VK_PIPELINE_STAGE_COLOR_ATTACHMENT_OUTPUT_BIT,
-            dstStageMask = VkPipelineStageFlags.VK_PIPELINE_STAGE_COLOR_ATTACHMENT_OUTPUT_BIT,
-            srcAccessMask = VkAccessFlags.VK_ACCESS_COLOR_ATTACHMENT_WRITE_BIT,
-            dstAccessMask = VkAccessFlags.VK_ACCESS_COLOR_ATTACHMENT_WRITE_BIT,
-        };
-        var info = new VkRenderPassCreateInfo
-        {
-            sType = VkStructureType.VK_STRUCTURE_TYPE_RENDER_PASS_CREATE_INFO,
-            attachmentCount = 1,
-            pAttachments = &attachment,
-            subpassCount = subpassCount,
-            pSubpasses = subpasses,
-            dependencyCount = subpassCount - 1,
-            pDependencies = &dependency,
-        };
-        VkRenderPass pass;
-        Assert.Equal(VkResult.VK_SUCCESS, vkCreateRenderPass(device, &info, null, &pass));
+        VkRenderPass pass = Vulkan.CreateRenderPass(device, VkFormat.VK_FORMAT_R8G8B8A8_UNORM, VkImageLayout.VK_IMAGE_LAYOUT_TRANSFER_SRC_OPTIMAL, subpassCount);
         Keep(pass, h => vkDestroyRenderPass(device, h, null));
 
-        VkImageView view = targetView;
-        var framebufferInfo = new VkFramebufferCreateInfo
-        {
-            sType = VkStructureType.VK_STRUCTURE_TYPE_FRAMEBUFFER_CREATE_INFO,
-            renderPass = pass,
-            attachmentCount = 1,
-            pAttachments = &view,
-            width = Size,
-            height = Size,
-            layers = 1,
-        };
-        VkFramebuffer framebuffer;
-        Assert.Equal(VkResult.VK_SUCCESS, vkCreateFramebuffer(device, &framebufferInfo, null, &framebuffer));
+        VkFramebuffer framebuffer = Vulkan.CreateFramebuffer(device, pass, targetView, Size);
         Keep(framebuffer, h => vkDestroyFramebuffer(device, h, null));
         framebuffers[pass] = framebuffer;
         return pass;
@@ -521,18 +442,8 @@ public unsafe class RenderTests : IDisposable
 
     void BeginDraw(VkCommandBuffer cmd, VkRenderPass pass, VkPipeline pipeline)
     {
-        VkClearValue clear = Colour(0, 0, 1, 1);
         var area = new VkRect2D { extent = new VkExtent2D { width = Size, height = Size } };
-        var begin = new VkRenderPassBeginInfo
-        {
-            sType = VkStructureType.VK_STRUCTURE_TYPE_RENDER_PASS_BEGIN_INFO,
-            renderPass = pass,
-            framebuffer = framebuffers[pass],
-            renderArea = area,
-            clearValueCount = 1,
-            pClearValues = &clear,
-        };
-        vkCmdBeginRenderPass(cmd, &begin, VkSubpassContents.VK_SUBPASS_CONTENTS_INLINE);
+        Vulkan.BeginRenderPass(cmd, pass, framebuffers[pass], area, Vulkan.Colour(0, 0, 1, 1));
         vkCmdBindPipeline(cmd, VkPipelineBindPoint.VK_PIPELINE_BIND_POINT_GRAPHICS, pipeline);
         var viewport = new VkViewport { width = Size, height = Size, maxDepth = 1 };
         vkCmdSetViewport(cmd, 0, 1, &viewport);

@@ -149,14 +149,14 @@ static unsafe class Vulkan
         return image;
     }
 
-    public static VkImageView CreateView(VkDevice device, VkImage image)
+    public static VkImageView CreateView(VkDevice device, VkImage image, VkFormat format = VkFormat.VK_FORMAT_R8G8B8A8_UNORM)
     {
         var info = new VkImageViewCreateInfo
         {
             sType = VkStructureType.VK_STRUCTURE_TYPE_IMAGE_VIEW_CREATE_INFO,
             image = image,
             viewType = VkImageViewType.VK_IMAGE_VIEW_TYPE_2D,
-            format = VkFormat.VK_FORMAT_R8G8B8A8_UNORM,
+            format = format,
             subresourceRange = ColorRange,
         };
         VkImageView view;
@@ -170,4 +170,113 @@ static unsafe class Vulkan
         levelCount = 1,
         layerCount = 1,
     };
+
+    public static VkRenderPass CreateRenderPass(VkDevice device, VkFormat format, VkImageLayout finalLayout, uint subpassCount)
+    {
+        var attachment = new VkAttachmentDescription
+        {
+            format = format,
+            samples = VkSampleCountFlags.VK_SAMPLE_COUNT_1_BIT,
+            loadOp = VkAttachmentLoadOp.VK_ATTACHMENT_LOAD_OP_CLEAR,
+            storeOp = VkAttachmentStoreOp.VK_ATTACHMENT_STORE_OP_STORE,
+            stencilLoadOp = VkAttachmentLoadOp.VK_ATTACHMENT_LOAD_OP_DONT_CARE,
+            stencilStoreOp = VkAttachmentStoreOp.VK_ATTACHMENT_STORE_OP_DONT_CARE,
+            initialLayout = VkImageLayout.VK_IMAGE_LAYOUT_UNDEFINED,
+            finalLayout = finalLayout,
+        };
+        var reference = new VkAttachmentReference { attachment = 0, layout = VkImageLayout.VK_IMAGE_LAYOUT_COLOR_ATTACHMENT_OPTIMAL };
+        var subpass = new VkSubpassDescription
+        {
+            pipelineBindPoint = VkPipelineBindPoint.VK_PIPELINE_BIND_POINT_GRAPHICS,
+            colorAttachmentCount = 1,
+            pColorAttachments = &reference,
+        };
+        VkSubpassDescription* subpasses = stackalloc[] { subpass, subpass };
+        var dependency = new VkSubpassDependency
+        {
+            srcSubpass = 0,
+            dstSubpass = 1,
+            srcStageMask = VkPipelineStageFlags.VK_PIPELINE_STAGE_COLOR_ATTACHMENT_OUTPUT_BIT,
+            dstStageMask = VkPipelineStageFlags.VK_PIPELINE_STAGE_COLOR_ATTACHMENT_OUTPUT_BIT,
+            srcAccessMask = VkAccessFlags.VK_ACCESS_COLOR_ATTACHMENT_WRITE_BIT,
+            dstAccessMask = VkAccessFlags.VK_ACCESS_COLOR_ATTACHMENT_WRITE_BIT,
+        };
+        var info = new VkRenderPassCreateInfo
+        {
+            sType = VkStructureType.VK_STRUCTURE_TYPE_RENDER_PASS_CREATE_INFO,
+            attachmentCount = 1,
+            pAttachments = &attachment,
+            subpassCount = subpassCount,
+            pSubpasses = subpasses,
+            dependencyCount = subpassCount - 1,
+            pDependencies = &dependency,
+        };
+        VkRenderPass pass;
+        Assert.Equal(VkResult.VK_SUCCESS, VulkanNative.vkCreateRenderPass(device, &info, null, &pass));
+        return pass;
+    }
+
+    public static VkCommandBuffer CreateCommandBuffer(VkDevice device, uint queueFamily, out VkCommandPool pool)
+    {
+        var poolInfo = new VkCommandPoolCreateInfo
+        {
+            sType = VkStructureType.VK_STRUCTURE_TYPE_COMMAND_POOL_CREATE_INFO,
+            flags = VkCommandPoolCreateFlags.VK_COMMAND_POOL_CREATE_RESET_COMMAND_BUFFER_BIT,
+            queueFamilyIndex = queueFamily,
+        };
+        VkCommandPool created;
+        Assert.Equal(VkResult.VK_SUCCESS, VulkanNative.vkCreateCommandPool(device, &poolInfo, null, &created));
+        pool = created;
+        var allocateInfo = new VkCommandBufferAllocateInfo
+        {
+            sType = VkStructureType.VK_STRUCTURE_TYPE_COMMAND_BUFFER_ALLOCATE_INFO,
+            commandPool = created,
+            level = VkCommandBufferLevel.VK_COMMAND_BUFFER_LEVEL_PRIMARY,
+            commandBufferCount = 1,
+        };
+        VkCommandBuffer commands;
+        Assert.Equal(VkResult.VK_SUCCESS, VulkanNative.vkAllocateCommandBuffers(device, &allocateInfo, &commands));
+        return commands;
+    }
+
+    public static VkClearValue Colour(float r, float g, float b, float a)
+    {
+        var value = new VkClearValue();
+        value.color.float32[0] = r;
+        value.color.float32[1] = g;
+        value.color.float32[2] = b;
+        value.color.float32[3] = a;
+        return value;
+    }
+
+    public static VkFramebuffer CreateFramebuffer(VkDevice device, VkRenderPass pass, VkImageView view, uint size)
+    {
+        var info = new VkFramebufferCreateInfo
+        {
+            sType = VkStructureType.VK_STRUCTURE_TYPE_FRAMEBUFFER_CREATE_INFO,
+            renderPass = pass,
+            attachmentCount = 1,
+            pAttachments = &view,
+            width = size,
+            height = size,
+            layers = 1,
+        };
+        VkFramebuffer framebuffer;
+        Assert.Equal(VkResult.VK_SUCCESS, VulkanNative.vkCreateFramebuffer(device, &info, null, &framebuffer));
+        return framebuffer;
+    }
+
+    public static void BeginRenderPass(VkCommandBuffer commands, VkRenderPass pass, VkFramebuffer framebuffer, VkRect2D area, VkClearValue clear)
+    {
+        var begin = new VkRenderPassBeginInfo
+        {
+            sType = VkStructureType.VK_STRUCTURE_TYPE_RENDER_PASS_BEGIN_INFO,
+            renderPass = pass,
+            framebuffer = framebuffer,
+            renderArea = area,
+            clearValueCount = 1,
+            pClearValues = &clear,
+        };
+        VulkanNative.vkCmdBeginRenderPass(commands, &begin, VkSubpassContents.VK_SUBPASS_CONTENTS_INLINE);
+    }
 }
