@@ -1,3 +1,5 @@
+using LightVK.FFISupport;
+
 public unsafe class InstanceTests
 {
     [Fact]
@@ -18,5 +20,25 @@ public unsafe class InstanceTests
         VkResult result = Vulkan.CreateInstance(out _, "VK_XYZ_no_such_extension");
 
         Assert.Equal(VkResult.VK_ERROR_EXTENSION_NOT_PRESENT, result);
+    }
+
+    [Fact]
+    public void LoadingAnInstanceWithoutAnExtensionKeepsItsEntryPoint()
+    {
+        VkInstance withReport = Vulkan.LoadedInstance("VK_EXT_debug_report");
+        var create = VulkanNative.vkCreateDebugReportCallbackEXT_ptr;
+        Assert.NotNull(create);
+
+        VkInstance plain = Vulkan.LoadedInstance();
+
+        Assert.Same(create, VulkanNative.vkCreateDebugReportCallbackEXT_ptr);
+        VulkanNative.vkDestroyInstance(plain, null);
+        VulkanNative.vkDestroyInstance(withReport, null);
+    }
+
+    [Fact]
+    public void LoadingAMissingLibraryThrows()
+    {
+        Assert.Throws<FileNotFoundException>(() => VulkanLibrary.Load("libno-such-vulkan.so"));
     }
 }
