@@ -1,5 +1,5 @@
 // Vulkan types that only private delegate signatures or pointer fields name: declared, with no fields or values.
-// Layouts and values follow the Vulkan registry (vk.xml).
+// Names follow the Vulkan registry (vk.xml).
 
 namespace LightVK;
 

@@ -1,5 +1,5 @@
 // Vulkan handles: dispatchable ones hold a pointer, the others a 64-bit value.
-// Layouts and values follow the Vulkan registry (vk.xml).
+// Names follow the Vulkan registry (vk.xml).
 
 namespace LightVK;
 
