@@ -1,47 +1,47 @@
+extern alias MessagePackPackage;
 #pragma warning disable
 
 
 namespace MessagePack.Formatters
 {
     /// <summary>
-    /// Preserve keeps this closed generic shape in ahead-of-time builds; the members are stubs, so
-    /// any five-element tuple serialized through it fails at run time.
+    /// Preserve keeps this closed generic shape in ahead-of-time builds; the members hand on to the
+    /// MessagePack package's formatter of the same shape.
     /// </summary>
     [MessagePack.Internal.Preserve]
     public sealed class ValueTupleFormatter<T1, T2, T3, T4, T5> : global::MessagePack.Formatters.IMessagePackFormatter<global::System.ValueTuple<T1, T2, T3, T4, T5>>
     {
         /// <summary>
-        /// NoInlining keeps this body as a separate method, so the throw surfaces from the
-        /// formatter itself and a caller's frame never absorbs it.
+        /// NoInlining keeps this body as a separate method that hands on to the package's formatter.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::System.ValueTuple<T1, T2, T3, T4, T5> value, global::MessagePack.MessagePackSerializerOptions options) { throw new global::System.NotSupportedException("Linked away"); }
+        public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::System.ValueTuple<T1, T2, T3, T4, T5> value, global::MessagePack.MessagePackSerializerOptions options) { new MessagePackPackage::MessagePack.Formatters.ValueTupleFormatter<T1, T2, T3, T4, T5>().Serialize(ref writer, value, options); }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public global::System.ValueTuple<T1, T2, T3, T4, T5> Deserialize(ref global::MessagePack.MessagePackReader reader, global::MessagePack.MessagePackSerializerOptions options) { throw new global::System.NotSupportedException("Linked away"); }
+        public global::System.ValueTuple<T1, T2, T3, T4, T5> Deserialize(ref global::MessagePack.MessagePackReader reader, global::MessagePack.MessagePackSerializerOptions options) { return new MessagePackPackage::MessagePack.Formatters.ValueTupleFormatter<T1, T2, T3, T4, T5>().Deserialize(ref reader, options); }
     }
 
     /// <summary>
-    /// Same stub pattern for six elements: both members always throw NotSupportedException.
+    /// Same pattern for six elements: both members hand on to the package's formatter.
     /// </summary>
     [MessagePack.Internal.Preserve]
     public sealed class ValueTupleFormatter<T1, T2, T3, T4, T5, T6> : global::MessagePack.Formatters.IMessagePackFormatter<global::System.ValueTuple<T1, T2, T3, T4, T5, T6>>
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::System.ValueTuple<T1, T2, T3, T4, T5, T6> value, global::MessagePack.MessagePackSerializerOptions options) { throw new global::System.NotSupportedException("Linked away"); }
+        public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::System.ValueTuple<T1, T2, T3, T4, T5, T6> value, global::MessagePack.MessagePackSerializerOptions options) { new MessagePackPackage::MessagePack.Formatters.ValueTupleFormatter<T1, T2, T3, T4, T5, T6>().Serialize(ref writer, value, options); }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public global::System.ValueTuple<T1, T2, T3, T4, T5, T6> Deserialize(ref global::MessagePack.MessagePackReader reader, global::MessagePack.MessagePackSerializerOptions options) { throw new global::System.NotSupportedException("Linked away"); }
+        public global::System.ValueTuple<T1, T2, T3, T4, T5, T6> Deserialize(ref global::MessagePack.MessagePackReader reader, global::MessagePack.MessagePackSerializerOptions options) { return new MessagePackPackage::MessagePack.Formatters.ValueTupleFormatter<T1, T2, T3, T4, T5, T6>().Deserialize(ref reader, options); }
     }
 
     /// <summary>
-    /// Same stub pattern for seven elements: both members always throw NotSupportedException.
+    /// Same pattern for seven elements: both members hand on to the package's formatter.
     /// </summary>
     [MessagePack.Internal.Preserve]
     public sealed class ValueTupleFormatter<T1, T2, T3, T4, T5, T6, T7> : global::MessagePack.Formatters.IMessagePackFormatter<global::System.ValueTuple<T1, T2, T3, T4, T5, T6, T7>>
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::System.ValueTuple<T1, T2, T3, T4, T5, T6, T7> value, global::MessagePack.MessagePackSerializerOptions options) { throw new global::System.NotSupportedException("Linked away"); }
+        public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::System.ValueTuple<T1, T2, T3, T4, T5, T6, T7> value, global::MessagePack.MessagePackSerializerOptions options) { new MessagePackPackage::MessagePack.Formatters.ValueTupleFormatter<T1, T2, T3, T4, T5, T6, T7>().Serialize(ref writer, value, options); }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public global::System.ValueTuple<T1, T2, T3, T4, T5, T6, T7> Deserialize(ref global::MessagePack.MessagePackReader reader, global::MessagePack.MessagePackSerializerOptions options) { throw new global::System.NotSupportedException("Linked away"); }
+        public global::System.ValueTuple<T1, T2, T3, T4, T5, T6, T7> Deserialize(ref global::MessagePack.MessagePackReader reader, global::MessagePack.MessagePackSerializerOptions options) { return new MessagePackPackage::MessagePack.Formatters.ValueTupleFormatter<T1, T2, T3, T4, T5, T6, T7>().Deserialize(ref reader, options); }
     }
 
     /// <summary>
@@ -54,9 +54,9 @@ namespace MessagePack.Formatters
         where TRest : struct
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::System.ValueTuple<T1, T2, T3, T4, T5, T6, T7, TRest> value, global::MessagePack.MessagePackSerializerOptions options) { throw new global::System.NotSupportedException("Linked away"); }
+        public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::System.ValueTuple<T1, T2, T3, T4, T5, T6, T7, TRest> value, global::MessagePack.MessagePackSerializerOptions options) { new MessagePackPackage::MessagePack.Formatters.ValueTupleFormatter<T1, T2, T3, T4, T5, T6, T7, TRest>().Serialize(ref writer, value, options); }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public global::System.ValueTuple<T1, T2, T3, T4, T5, T6, T7, TRest> Deserialize(ref global::MessagePack.MessagePackReader reader, global::MessagePack.MessagePackSerializerOptions options) { throw new global::System.NotSupportedException("Linked away"); }
+        public global::System.ValueTuple<T1, T2, T3, T4, T5, T6, T7, TRest> Deserialize(ref global::MessagePack.MessagePackReader reader, global::MessagePack.MessagePackSerializerOptions options) { return new MessagePackPackage::MessagePack.Formatters.ValueTupleFormatter<T1, T2, T3, T4, T5, T6, T7, TRest>().Deserialize(ref reader, options); }
     }
 }
 
