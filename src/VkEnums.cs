@@ -57,7 +57,7 @@ namespace LightVK
     public enum VkSurfaceCounterFlagsEXT
     {
         VK_SURFACE_COUNTER_VBLANK_BIT_EXT = 0x00000001,
-        VK_SURFACE_COUNTER_VBLANK_EXT = 0,
+        VK_SURFACE_COUNTER_VBLANK_EXT = 0x00000001,
     }
 }
 namespace LightVK
