@@ -3,14 +3,13 @@ using System;
 namespace LightVK;
 
 /// <summary>
-/// Both names stay for interop parity; the zero-valued one matches no bit when tested with
-/// HasFlag-style masks.
+/// Both names stay for interop parity and stand for the same bit.
 /// </summary>
 [Flags]
 public enum VkHostImageCopyFlags : int
 {
     VK_HOST_IMAGE_COPY_MEMCPY_BIT = 1,
-    VK_HOST_IMAGE_COPY_MEMCPY = 0,
+    VK_HOST_IMAGE_COPY_MEMCPY = 1,
 }
 
 /// <summary>

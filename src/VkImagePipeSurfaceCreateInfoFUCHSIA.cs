@@ -1,12 +1,12 @@
 namespace LightVK;
 
 /// <summary>
-/// imagePipeHandle is nint so its width follows the process pointer size.
+/// imagePipeHandle is a 32-bit zx_handle_t, so it is uint whatever the process pointer size.
 /// </summary>
 public struct VkImagePipeSurfaceCreateInfoFUCHSIA
 {
     public VkStructureType sType;
     public unsafe void* pNext;
     public uint flags;
-    public nint imagePipeHandle;
+    public uint imagePipeHandle;
 }

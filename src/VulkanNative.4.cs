@@ -49,7 +49,7 @@ namespace LightVK
         [UnmanagedFunctionPointer(CallingConvention.StdCall)] private delegate void                                  vkCmdSetAlphaToCoverageEnableEXTDelegate(VkCommandBuffer commandBuffer, VkBool32 alphaToCoverageEnable);
         [UnmanagedFunctionPointer(CallingConvention.StdCall)] private delegate void                                  vkCmdSetAlphaToOneEnableEXTDelegate(VkCommandBuffer commandBuffer, VkBool32 alphaToOneEnable);
         [UnmanagedFunctionPointer(CallingConvention.StdCall)] private delegate void                                  vkCmdSetAttachmentFeedbackLoopEnableEXTDelegate(VkCommandBuffer commandBuffer, VkImageAspectFlags aspectMask);
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)] private delegate void                                  vkCmdSetBlendConstantsDelegate(VkCommandBuffer commandBuffer, float blendConstants);
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)] private unsafe delegate void                           vkCmdSetBlendConstantsDelegate(VkCommandBuffer commandBuffer, float* blendConstants);
         [UnmanagedFunctionPointer(CallingConvention.StdCall)] private unsafe delegate void                           vkCmdSetCheckpointNVDelegate(VkCommandBuffer commandBuffer, void* pCheckpointMarker);
         [UnmanagedFunctionPointer(CallingConvention.StdCall)] private unsafe delegate void                           vkCmdSetCoarseSampleOrderNVDelegate(VkCommandBuffer commandBuffer, VkCoarseSampleOrderTypeNV sampleOrderType, uint customSampleOrderCount, VkCoarseSampleOrderCustomNV* pCustomSampleOrders);
         /// <summary>
@@ -93,8 +93,8 @@ namespace LightVK
         [UnmanagedFunctionPointer(CallingConvention.StdCall)] private delegate void                                  vkCmdSetEventDelegate(VkCommandBuffer commandBuffer, VkEvent @event, VkPipelineStageFlags stageMask);
         [UnmanagedFunctionPointer(CallingConvention.StdCall)] private unsafe delegate void                           vkCmdSetExclusiveScissorEnableNVDelegate(VkCommandBuffer commandBuffer, uint firstExclusiveScissor, uint exclusiveScissorCount, VkBool32* pExclusiveScissorEnables);
         [UnmanagedFunctionPointer(CallingConvention.StdCall)] private unsafe delegate void                           vkCmdSetExclusiveScissorNVDelegate(VkCommandBuffer commandBuffer, uint firstExclusiveScissor, uint exclusiveScissorCount, VkRect2D* pExclusiveScissors);
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)] private delegate void                                  vkCmdSetFragmentShadingRateEnumNVDelegate(VkCommandBuffer commandBuffer, VkFragmentShadingRateNV shadingRate, VkFragmentShadingRateCombinerOpKHR combinerOps);
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)] private unsafe delegate void                           vkCmdSetFragmentShadingRateKHRDelegate(VkCommandBuffer commandBuffer, VkExtent2D* pFragmentSize, VkFragmentShadingRateCombinerOpKHR combinerOps);
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)] private unsafe delegate void                           vkCmdSetFragmentShadingRateEnumNVDelegate(VkCommandBuffer commandBuffer, VkFragmentShadingRateNV shadingRate, VkFragmentShadingRateCombinerOpKHR* combinerOps);
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)] private unsafe delegate void                           vkCmdSetFragmentShadingRateKHRDelegate(VkCommandBuffer commandBuffer, VkExtent2D* pFragmentSize, VkFragmentShadingRateCombinerOpKHR* combinerOps);
         [UnmanagedFunctionPointer(CallingConvention.StdCall)] private delegate void                                  vkCmdSetFrontFaceDelegate(VkCommandBuffer commandBuffer, VkFrontFace frontFace);
         /// <summary>
         /// lineStipplePattern is 16 bits wide (ushort), one bit per step of the pattern.

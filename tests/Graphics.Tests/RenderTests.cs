@@ -1,3 +1,4 @@
+using System.Reflection;
 using static LightVK.VulkanNative;
 
 /// <summary>
@@ -9,6 +10,7 @@ public unsafe class RenderTests : IDisposable
     const uint Size = 64;
     const uint Blue = 0xFFFF0000, Green = 0xFF00FF00, Red = 0xFF0000FF, White = 0xFFFFFFFF;
     static readonly float[] GreenColour = { 0, 1, 0, 1 };
+    static readonly float[] FifthOfGreen = { 1, 0.2f, 1, 1 };
 
     readonly VkInstance instance = Vulkan.LoadedInstance();
     readonly VkPhysicalDevice gpu;
@@ -87,6 +89,29 @@ public unsafe class RenderTests : IDisposable
 
         Assert.Equal(Green, Pixel(readback, 32, 32));
         Assert.Equal(Blue, Pixel(readback, 0, 0));
+    }
+
+    [Fact]
+    public void ScalesTheDrawnColourByTheDynamicBlendConstants()
+    {
+        VkRenderPass pass = CreateRenderPass(1);
+        VkPipelineLayout layout = CreateLayout(CreateSetLayout());
+        VkPipeline pipeline = CreatePipeline(pass, layout, Shaders.PushColourFragment, blendConstants: true);
+        VkImage readback = CreateReadback(Size);
+        var setBlendConstants = (Delegate)typeof(VulkanNative).GetField("vkCmdSetBlendConstants_ptr", BindingFlags.NonPublic | BindingFlags.Static)!.GetValue(null)!;
+
+        Record(cmd =>
+        {
+            BeginDraw(cmd, pass, pipeline);
+            PushGreen(cmd, layout);
+            fixed (float* constants = FifthOfGreen)
+                setBlendConstants.DynamicInvoke(cmd, Pointer.Box(constants, typeof(float*)));
+            vkCmdDraw(cmd, 3, 1, 0, 0);
+            vkCmdEndRenderPass(cmd);
+            CopyOut(cmd, readback, Size, blit: false);
+        });
+
+        Assert.Equal(0xFF003300, Pixel(readback, 32, 32));
     }
 
     [Fact]
@@ -324,7 +349,7 @@ public unsafe class RenderTests : IDisposable
         }
     }
 
-    VkPipeline CreatePipeline(VkRenderPass pass, VkPipelineLayout layout, uint[] fragment)
+    VkPipeline CreatePipeline(VkRenderPass pass, VkPipelineLayout layout, uint[] fragment, bool blendConstants = false)
     {
         fixed (byte* main = "main"u8)
         {
@@ -376,6 +401,9 @@ public unsafe class RenderTests : IDisposable
             };
             var blendAttachment = new VkPipelineColorBlendAttachmentState
             {
+                blendEnable = blendConstants ? VkBool32.VK_TRUE : VkBool32.VK_FALSE,
+                srcColorBlendFactor = VkBlendFactor.VK_BLEND_FACTOR_CONSTANT_COLOR,
+                srcAlphaBlendFactor = VkBlendFactor.VK_BLEND_FACTOR_ONE,
                 colorWriteMask = VkColorComponentFlags.VK_COLOR_COMPONENT_R_BIT | VkColorComponentFlags.VK_COLOR_COMPONENT_G_BIT
                     | VkColorComponentFlags.VK_COLOR_COMPONENT_B_BIT | VkColorComponentFlags.VK_COLOR_COMPONENT_A_BIT,
             };
@@ -385,11 +413,11 @@ public unsafe class RenderTests : IDisposable
                 attachmentCount = 1,
                 pAttachments = &blendAttachment,
             };
-            VkDynamicState* dynamicStates = stackalloc[] { VkDynamicState.VK_DYNAMIC_STATE_VIEWPORT, VkDynamicState.VK_DYNAMIC_STATE_SCISSOR };
+            VkDynamicState* dynamicStates = stackalloc[] { VkDynamicState.VK_DYNAMIC_STATE_VIEWPORT, VkDynamicState.VK_DYNAMIC_STATE_SCISSOR, VkDynamicState.VK_DYNAMIC_STATE_BLEND_CONSTANTS };
             var dynamic = new VkPipelineDynamicStateCreateInfo
             {
                 sType = VkStructureType.VK_STRUCTURE_TYPE_PIPELINE_DYNAMIC_STATE_CREATE_INFO,
-                dynamicStateCount = 2,
+                dynamicStateCount = blendConstants ? 3u : 2u,
                 pDynamicStates = dynamicStates,
             };
             var info = new VkGraphicsPipelineCreateInfo
