@@ -50,7 +50,7 @@ public unsafe struct VkIndirectExecutionSetShaderLayoutInfoEXT
     public VkDescriptorSetLayout*               pSetLayouts;
 }
 [Flags]
-public enum VkIndirectStateFlagsNV // enum
+public enum VkIndirectStateFlagsNV
 {
     /// <summary>
     /// None is zero, so a flags field left at default means no bits set.
@@ -68,7 +68,7 @@ public unsafe struct VkInitializePerformanceApiInfoINTEL
     public void*                                pUserData;
 }
 [Flags]
-public enum VkInstanceCreateFlags // enum
+public enum VkInstanceCreateFlags
 {
     None,
     VK_INSTANCE_CREATE_ENUMERATE_PORTABILITY_BIT_KHR = 0x00000001,
@@ -101,7 +101,7 @@ public unsafe struct VkLayerProperties
     /// Fixed 256-byte buffers hold null-terminated UTF-8; read up to the first zero byte, not the
     /// whole array, or trailing bytes leak into the string.
     /// </summary>
-    public fixed byte layerName[256];
+    public fixed byte layerName[(int)VK.VK_MAX_EXTENSION_NAME_SIZE];
 
     public uint                                 specVersion;
     public uint                                 implementationVersion;
@@ -237,7 +237,7 @@ public struct VkMemoryHeap
     public VkMemoryHeapFlags                    flags;
 }
 [Flags]
-public enum VkMemoryHeapFlags // enum
+public enum VkMemoryHeapFlags
 {
     None,
     VK_MEMORY_HEAP_DEVICE_LOCAL_BIT = 0x00000001,
@@ -252,7 +252,7 @@ public unsafe struct VkMemoryHostPointerPropertiesEXT
     public uint                                 memoryTypeBits;
 }
 [Flags]
-public enum VkMemoryMapFlags // enum
+public enum VkMemoryMapFlags
 {
     None,
     /// <summary>
@@ -280,7 +280,7 @@ public unsafe struct VkMemoryMetalHandlePropertiesEXT
     public uint                                 memoryTypeBits;
 }
 [Flags]
-public enum VkMemoryPropertyFlags // enum
+public enum VkMemoryPropertyFlags
 {
     None,
     VK_MEMORY_PROPERTY_DEVICE_LOCAL_BIT = 0x00000001,
@@ -344,7 +344,7 @@ public struct VkMemoryType
     public uint                                 heapIndex;
 }
 [Flags]
-public enum VkMemoryUnmapFlags // enum
+public enum VkMemoryUnmapFlags
 {
     None,
     VK_MEMORY_UNMAP_RESERVE_BIT_EXT = 0x00000001,
@@ -416,7 +416,7 @@ public unsafe struct VkMicromapBuildSizesInfoEXT
     public VkBool32                             discardable;
 }
 [Flags]
-public enum VkMicromapCreateFlagsEXT // enum
+public enum VkMicromapCreateFlagsEXT
 {
     None,
     VK_MICROMAP_CREATE_DEVICE_ADDRESS_CAPTURE_REPLAY_BIT_EXT = 0x00000001,
@@ -436,7 +436,7 @@ public unsafe struct VkMicromapCreateInfoEXT
     /// </summary>
     public ulong                                deviceAddress;
 }
-public enum VkMicromapTypeEXT // enum
+public enum VkMicromapTypeEXT
 {
     VK_MICROMAP_TYPE_OPACITY_MICROMAP_EXT = 0,
     /// <summary>
@@ -484,7 +484,7 @@ public struct VkOffset3D
     public int                                  z;
 }
 [Flags]
-public enum VkOpticalFlowExecuteFlagsNV // enum
+public enum VkOpticalFlowExecuteFlagsNV
 {
     None,
     VK_OPTICAL_FLOW_EXECUTE_DISABLE_TEMPORAL_HINTS_BIT_NV = 0x00000001,
@@ -501,7 +501,7 @@ public unsafe struct VkOpticalFlowExecuteInfoNV
     public VkRect2D*                            pRegions;
 }
 [Flags]
-public enum VkOpticalFlowGridSizeFlagsNV // enum
+public enum VkOpticalFlowGridSizeFlagsNV
 {
     /// <summary>
     /// Unlike most flag sets here, the zero member is named UNKNOWN rather than None; a zero value
@@ -525,7 +525,7 @@ public unsafe struct VkOpticalFlowImageFormatPropertiesNV
     public void*                                pNext;
     public VkFormat                             format;
 }
-public enum VkOpticalFlowPerformanceLevelNV // enum
+public enum VkOpticalFlowPerformanceLevelNV
 {
     VK_OPTICAL_FLOW_PERFORMANCE_LEVEL_UNKNOWN_NV = 0,
     VK_OPTICAL_FLOW_PERFORMANCE_LEVEL_SLOW_NV = 1,
@@ -533,7 +533,7 @@ public enum VkOpticalFlowPerformanceLevelNV // enum
     VK_OPTICAL_FLOW_PERFORMANCE_LEVEL_FAST_NV = 3,
 }
 [Flags]
-public enum VkOpticalFlowSessionCreateFlagsNV // enum
+public enum VkOpticalFlowSessionCreateFlagsNV
 {
     None,
     VK_OPTICAL_FLOW_SESSION_CREATE_ENABLE_HINT_BIT_NV = 0x00000001,
@@ -543,7 +543,7 @@ public enum VkOpticalFlowSessionCreateFlagsNV // enum
     VK_OPTICAL_FLOW_SESSION_CREATE_BOTH_DIRECTIONS_BIT_NV = 0x00000010,
 }
 [Flags]
-public enum VkOpticalFlowUsageFlagsNV // enum
+public enum VkOpticalFlowUsageFlagsNV
 {
     VK_OPTICAL_FLOW_USAGE_UNKNOWN_NV = 0,
     VK_OPTICAL_FLOW_USAGE_INPUT_BIT_NV = 0x00000001,
@@ -558,7 +558,7 @@ public unsafe struct VkOutOfBandQueueTypeInfoNV
     public void*                                pNext;
     public VkOutOfBandQueueTypeNV               queueType;
 }
-public enum VkOutOfBandQueueTypeNV // enum
+public enum VkOutOfBandQueueTypeNV
 {
     VK_OUT_OF_BAND_QUEUE_TYPE_RENDER_NV = 0,
     VK_OUT_OF_BAND_QUEUE_TYPE_PRESENT_NV = 1,
@@ -586,7 +586,7 @@ public struct VkPastPresentationTimingGOOGLE
     public ulong                                presentMargin;
 }
 [Flags]
-public enum VkPeerMemoryFeatureFlags // enum
+public enum VkPeerMemoryFeatureFlags
 {
     None,
     VK_PEER_MEMORY_FEATURE_COPY_SRC_BIT = 0x00000001,
@@ -610,12 +610,12 @@ public unsafe struct VkPerformanceConfigurationAcquireInfoINTEL
     public void*                                pNext;
     public VkPerformanceConfigurationTypeINTEL  type;
 }
-public enum VkPerformanceConfigurationTypeINTEL // enum
+public enum VkPerformanceConfigurationTypeINTEL
 {
     VK_PERFORMANCE_CONFIGURATION_TYPE_COMMAND_QUEUE_METRICS_DISCOVERY_ACTIVATED_INTEL = 0,
 }
 [Flags]
-public enum VkPerformanceCounterDescriptionFlagsKHR // enum
+public enum VkPerformanceCounterDescriptionFlagsKHR
 {
     VK_PERFORMANCE_COUNTER_DESCRIPTION_PERFORMANCE_IMPACTING_BIT_KHR = 0x00000001,
     /// <summary>
@@ -650,9 +650,9 @@ public unsafe struct VkPerformanceCounterKHR
     /// The 16-byte uuid is a raw identifier that is compared byte by byte, not a string, and has no
     /// terminator.
     /// </summary>
-    public fixed byte uuid[16];
+    public fixed byte uuid[(int)VK.VK_UUID_SIZE];
 }
-public enum VkPerformanceCounterScopeKHR // enum
+public enum VkPerformanceCounterScopeKHR
 {
     VK_PERFORMANCE_COUNTER_SCOPE_COMMAND_BUFFER_KHR = 0,
     VK_PERFORMANCE_COUNTER_SCOPE_RENDER_PASS_KHR = 1,
@@ -664,7 +664,7 @@ public enum VkPerformanceCounterScopeKHR // enum
     VK_QUERY_SCOPE_RENDER_PASS_KHR = VK_PERFORMANCE_COUNTER_SCOPE_RENDER_PASS_KHR,
     VK_QUERY_SCOPE_COMMAND_KHR = VK_PERFORMANCE_COUNTER_SCOPE_COMMAND_KHR,
 }
-public enum VkPerformanceCounterStorageKHR // enum
+public enum VkPerformanceCounterStorageKHR
 {
     /// <summary>
     /// storage says how to read each counter result: 0 and 1 are signed 32- and 64-bit, 2 and 3

@@ -196,7 +196,7 @@ public struct VkExtensionProperties
     /// The name is stored inline as a 256-byte, null-terminated UTF-8 buffer, so the struct's size
     /// includes all 256 bytes even for short names.
     /// </summary>
-    public unsafe fixed byte extensionName[256];
+    public unsafe fixed byte extensionName[(int)VK.VK_MAX_EXTENSION_NAME_SIZE];
     public uint specVersion;
 }
 public struct VkExtent3D
