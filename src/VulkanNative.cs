@@ -6,9 +6,8 @@ namespace LightVK
     public static partial class VulkanNative
     {
         /// <summary>
-        /// Shared by every entry point below and starts out null. Nothing in this part of the class
-        /// assigns it, so code that uses it must check for null first or run only after the library
-        /// has been set.
+        /// Shared by every entry point below and starts out null. The static constructor sets it to
+        /// the opened library before any function pointer is looked up.
         /// </summary>
         public static VulkanLibrary NativeLib = null;
 
