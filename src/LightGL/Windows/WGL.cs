@@ -13,10 +13,10 @@ public class Wgl
     /// lets Marshal.GetLastWin32Error read the cause.
     /// </summary>
     [DllImport( "OpenGL32", SetLastError = true, ExactSpelling = true )]
-    public static extern nint wglCreateContext( nint p0 );
+    public static extern nint wglCreateContext( nint hdc );
 
     [DllImport( "OpenGL32", SetLastError = true, ExactSpelling = true )]
-    public static extern bool wglDeleteContext( nint p0 );
+    public static extern bool wglDeleteContext( nint hglrc );
 
     #endregion
 
@@ -27,20 +27,20 @@ public class Wgl
     /// thread.
     /// </summary>
     [DllImport( "OpenGL32", SetLastError = true, ExactSpelling = true )]
-    public static extern bool wglMakeCurrent( nint p0, nint p1 );
+    public static extern bool wglMakeCurrent( nint hdc, nint hglrc );
 
     #endregion
 
     #region Swapping Buffers in WGL
 
     [DllImport( "OpenGL32", SetLastError = true, ExactSpelling = true )]
-    public static extern bool wglSwapBuffers( nint p0 );
+    public static extern bool wglSwapBuffers( nint hdc );
 
     /// <summary>
     /// Call this before either context creates objects, or the share can fail.
     /// </summary>
     [DllImport( "OpenGL32", SetLastError = true, ExactSpelling = true )]
-    public static extern bool wglShareLists( nint p0, nint p1 );    
+    public static extern bool wglShareLists( nint hglrc1, nint hglrc2 );    
 
     #endregion
 }
